@@ -13,7 +13,6 @@ public class AdsManager : MonoBehaviour
 
 	void Awake()
 	{
-		instance++;
 		if (mMobilecoreAndroid == null && Application.platform == RuntimePlatform.Android)
 		{
 			mMobilecoreAndroid = new UnityAndroid.MobilecoreAndroid(gameObject);
@@ -22,8 +21,7 @@ public class AdsManager : MonoBehaviour
 
 	void Start()
 	{
-		// Every Awake in a scene runs before any Start, so two instances loaded together both skip
-		// the offer wall.
+		instance++;
 		if(instance < 2){
 			ShowChartboost();
 		}
